@@ -37,8 +37,9 @@ namespace Plugin.Extension.Tests
                 logger.Error(exception, "failed");
                 logger.Error("refused");
                 logger.Debug("detail");
+                logger.Fatal(exception, "stopped");
             });
-            Assert.Equal(new[] { "INFO opened", "ERROR failed " + exception, "ERROR refused", "WARN detail" }, lines);
+            Assert.Equal(new[] { "INFO opened", "ERROR failed " + exception, "ERROR refused", "WARN detail", "ERROR stopped " + exception }, lines);
         }
 
         [Fact]

@@ -18,19 +18,19 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Maps Serilog levels onto the three host log methods; only Error and Information keep
-        /// their own level.
+        /// Maps Serilog levels onto the three host log methods: Error and Fatal go to Error,
+        /// Information to Info and the other levels to Warn.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // The exception is passed only for Error events; exceptions on other levels are
-            // dropped and only the message is written.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // The exception is passed only for Error and Fatal events; exceptions on other levels
+            // are dropped and only the message is written.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -40,8 +40,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Verbose, Debug, Warning and Fatal all end up here, so Fatal is logged as a
-                // warning.
+                // Verbose, Debug and Warning all end up here.
                 PluginContext.Log.Warn(message);
             }
         }
